@@ -17,7 +17,7 @@ namespace MMCStabilities
         public StabilitiesSnapIn()
         {
             // Création du noeud principal
-            RootNode = new ScopeNode();
+            RootNode = new CalriLioNode();
             RootNode.DisplayName = "CalriLio";
 
             //Ajout de la fiche d'accueil

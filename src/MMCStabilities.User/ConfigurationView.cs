@@ -1,0 +1,9 @@
+using Microsoft.ManagementConsole;
+
+namespace MMCStabilities
+{
+    // Vue du noeud "Configuration", affichant un ConfigurationControl
+    public class ConfigurationView : FormView
+    {
+    }
+}
