@@ -4,25 +4,18 @@ using System.Windows.Forms;
 
 namespace Novagali.Forms
 {
-    public class LabeledComboBox : UserControl
+    public class LabeledComboBox : LabeledControl
     {
-        private Label label = new Label();
         private ComboBox comboBox = new ComboBox();
         private ToolTip toolTip = new ToolTip();
 
         public LabeledComboBox()
         {
-            comboBox.Dock = DockStyle.Fill;
-            label.Dock = DockStyle.Left;
-            label.Width = 180;
-            Controls.Add(comboBox);
-            Controls.Add(label);
+            AddLabeledControl(comboBox);
         }
 
         public AutoCompleteMode AutoCompleteMode { get { return comboBox.AutoCompleteMode; } set { comboBox.AutoCompleteMode = value; } }
         public bool Editable { get { return comboBox.Enabled; } set { comboBox.Enabled = value; } }
-        public bool HasChange { get; set; }
-        public string Label { get { return label.Text; } set { label.Text = value; } }
         public object SelectedItem { get { return comboBox.SelectedItem; } set { comboBox.SelectedItem = value; } }
         public ToolTipIcon ToolTipIcon { get { return toolTip.ToolTipIcon; } set { toolTip.ToolTipIcon = value; } }
         public string ToolTipText { get { return toolTip.GetToolTip(comboBox); } set { toolTip.SetToolTip(comboBox, value); } }
