@@ -18,7 +18,7 @@ namespace MMCStabilities
         private void InitializeComponent()
         {
             this.groupBoxMail = new System.Windows.Forms.GroupBox();
-            this.labeledTextBoxStmpPass = new Novagali.Forms.LabeledTextBox();
+            this.labeledTextBoxSmtpPass = new Novagali.Forms.LabeledTextBox();
             this.labeledTextBoxSmtpUser = new Novagali.Forms.LabeledTextBox();
             this.labeledTextBoxSmtpPort = new Novagali.Forms.LabeledTextBox();
             this.labeledTextBoxSmtpServer = new Novagali.Forms.LabeledTextBox();
@@ -42,7 +42,7 @@ namespace MMCStabilities
             // 
             // groupBoxMail
             // 
-            this.groupBoxMail.Controls.Add(this.labeledTextBoxStmpPass);
+            this.groupBoxMail.Controls.Add(this.labeledTextBoxSmtpPass);
             this.groupBoxMail.Controls.Add(this.labeledTextBoxSmtpUser);
             this.groupBoxMail.Controls.Add(this.labeledTextBoxSmtpPort);
             this.groupBoxMail.Controls.Add(this.labeledTextBoxSmtpServer);
@@ -54,19 +54,19 @@ namespace MMCStabilities
             this.groupBoxMail.TabStop = false;
             this.groupBoxMail.Text = "Configuration mail";
             // 
-            // labeledTextBoxStmpPass
+            // labeledTextBoxSmtpPass
             // 
-            this.labeledTextBoxStmpPass.Dock = System.Windows.Forms.DockStyle.Top;
-            this.labeledTextBoxStmpPass.Editable = true;
-            this.labeledTextBoxStmpPass.ExtendControl = null;
-            this.labeledTextBoxStmpPass.HasChange = false;
-            this.labeledTextBoxStmpPass.Label = "Password";
-            this.labeledTextBoxStmpPass.Location = new System.Drawing.Point(3, 103);
-            this.labeledTextBoxStmpPass.MaxLength = 32767;
-            this.labeledTextBoxStmpPass.Name = "labeledTextBoxStmpPass";
-            this.labeledTextBoxStmpPass.Size = new System.Drawing.Size(529, 29);
-            this.labeledTextBoxStmpPass.TabIndex = 3;
-            this.labeledTextBoxStmpPass.ToolTipIcon = System.Windows.Forms.ToolTipIcon.None;
+            this.labeledTextBoxSmtpPass.Dock = System.Windows.Forms.DockStyle.Top;
+            this.labeledTextBoxSmtpPass.Editable = true;
+            this.labeledTextBoxSmtpPass.ExtendControl = null;
+            this.labeledTextBoxSmtpPass.HasChange = false;
+            this.labeledTextBoxSmtpPass.Label = "Password";
+            this.labeledTextBoxSmtpPass.Location = new System.Drawing.Point(3, 103);
+            this.labeledTextBoxSmtpPass.MaxLength = 32767;
+            this.labeledTextBoxSmtpPass.Name = "labeledTextBoxSmtpPass";
+            this.labeledTextBoxSmtpPass.Size = new System.Drawing.Size(529, 29);
+            this.labeledTextBoxSmtpPass.TabIndex = 3;
+            this.labeledTextBoxSmtpPass.ToolTipIcon = System.Windows.Forms.ToolTipIcon.None;
             // 
             // labeledTextBoxSmtpUser
             // 
@@ -272,7 +272,7 @@ namespace MMCStabilities
         private System.Windows.Forms.GroupBox groupBoxMail;
         private Novagali.Forms.LabeledTextBox labeledTextBoxSmtpServer;
         private Novagali.Forms.LabeledTextBox labeledTextBoxSmtpPort;
-        private Novagali.Forms.LabeledTextBox labeledTextBoxStmpPass;
+        private Novagali.Forms.LabeledTextBox labeledTextBoxSmtpPass;
         private Novagali.Forms.LabeledTextBox labeledTextBoxSmtpUser;
         private System.Windows.Forms.GroupBox groupBox1;
         private Novagali.Forms.LabeledTextBox labeledTextBoxUpdateTime;

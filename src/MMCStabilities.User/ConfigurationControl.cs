@@ -63,7 +63,7 @@ namespace MMCStabilities
             config.AppSettings.Settings["SmtpHost"].Value = labeledTextBoxSmtpServer.Text;
             config.AppSettings.Settings["SmtpPort"].Value = labeledTextBoxSmtpPort.Text;
             config.AppSettings.Settings["SmtpUser"].Value = labeledTextBoxSmtpUser.Text;
-            config.AppSettings.Settings["SmtpPass"].Value = labeledTextBoxStmpPass.Text;
+            config.AppSettings.Settings["SmtpPass"].Value = labeledTextBoxSmtpPass.Text;
 
             config.ConnectionStrings.ConnectionStrings["SQLSERVER"].ConnectionString = labeledTextBoxSqlDatabase.Text;
 
@@ -109,7 +109,7 @@ namespace MMCStabilities
             labeledTextBoxSmtpServer.Text = config.AppSettings.Settings["SmtpHost"].Value;
             labeledTextBoxSmtpPort.Text = config.AppSettings.Settings["SmtpPort"].Value;
             labeledTextBoxSmtpUser.Text = config.AppSettings.Settings["SmtpUser"].Value;
-            labeledTextBoxStmpPass.Text = config.AppSettings.Settings["SmtpPass"].Value;
+            labeledTextBoxSmtpPass.Text = config.AppSettings.Settings["SmtpPass"].Value;
 
             labeledTextBoxSqlDatabase.Text = config.ConnectionStrings.ConnectionStrings["SQLSERVER"].ConnectionString;
         }
