@@ -30,7 +30,7 @@ namespace MMCStabilities
             this.buttonDocumentPath = new System.Windows.Forms.Button();
             this.panelRepoAddin = new System.Windows.Forms.Panel();
             this.labeledTextBoxRepoAddin = new Novagali.Forms.LabeledTextBox();
-            this.buttonSearchFile = new System.Windows.Forms.Button();
+            this.buttonRepoAddin = new System.Windows.Forms.Button();
             this.groupBoxDatabase = new System.Windows.Forms.GroupBox();
             this.labeledTextBoxSqlDatabase = new Novagali.Forms.LabeledTextBox();
             this.groupBoxMail.SuspendLayout();
@@ -192,7 +192,7 @@ namespace MMCStabilities
             // panelRepoAddin
             // 
             this.panelRepoAddin.Controls.Add(this.labeledTextBoxRepoAddin);
-            this.panelRepoAddin.Controls.Add(this.buttonSearchFile);
+            this.panelRepoAddin.Controls.Add(this.buttonRepoAddin);
             this.panelRepoAddin.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelRepoAddin.Location = new System.Drawing.Point(3, 16);
             this.panelRepoAddin.Name = "panelRepoAddin";
@@ -213,16 +213,16 @@ namespace MMCStabilities
             this.labeledTextBoxRepoAddin.TabIndex = 1;
             this.labeledTextBoxRepoAddin.ToolTipIcon = System.Windows.Forms.ToolTipIcon.None;
             // 
-            // buttonSearchFile
+            // buttonRepoAddin
             // 
-            this.buttonSearchFile.Dock = System.Windows.Forms.DockStyle.Right;
-            this.buttonSearchFile.Location = new System.Drawing.Point(500, 0);
-            this.buttonSearchFile.Name = "buttonSearchFile";
-            this.buttonSearchFile.Size = new System.Drawing.Size(29, 28);
-            this.buttonSearchFile.TabIndex = 0;
-            this.buttonSearchFile.Text = "...";
-            this.buttonSearchFile.UseVisualStyleBackColor = true;
-            this.buttonSearchFile.Click += new System.EventHandler(this.buttonSearchFile_Click);
+            this.buttonRepoAddin.Dock = System.Windows.Forms.DockStyle.Right;
+            this.buttonRepoAddin.Location = new System.Drawing.Point(500, 0);
+            this.buttonRepoAddin.Name = "buttonRepoAddin";
+            this.buttonRepoAddin.Size = new System.Drawing.Size(29, 28);
+            this.buttonRepoAddin.TabIndex = 0;
+            this.buttonRepoAddin.Text = "...";
+            this.buttonRepoAddin.UseVisualStyleBackColor = true;
+            this.buttonRepoAddin.Click += new System.EventHandler(this.buttonRepoAddin_Click);
             // 
             // groupBoxDatabase
             // 
@@ -282,7 +282,7 @@ namespace MMCStabilities
         private System.Windows.Forms.Button buttonDocumentPath;
         private System.Windows.Forms.Panel panelRepoAddin;
         private Novagali.Forms.LabeledTextBox labeledTextBoxRepoAddin;
-        private System.Windows.Forms.Button buttonSearchFile;
+        private System.Windows.Forms.Button buttonRepoAddin;
         private System.Windows.Forms.GroupBox groupBoxDatabase;
         private Novagali.Forms.LabeledTextBox labeledTextBoxSqlDatabase;
     }

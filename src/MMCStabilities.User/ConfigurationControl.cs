@@ -70,7 +70,7 @@ namespace MMCStabilities
             config.Save(ConfigurationSaveMode.Modified, false);
         }
 
-        private void buttonSearchFile_Click(object sender, EventArgs e)
+        private void buttonRepoAddin_Click(object sender, EventArgs e)
         {
             using (FolderBrowserDialog fbd = new FolderBrowserDialog())
             {
